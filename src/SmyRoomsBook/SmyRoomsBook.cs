@@ -1,0 +1,21 @@
+namespace SmyRoomsBook
+{
+    public class Price
+    {
+        public string Currency { get; set; }
+        public double Amount { get; set; }
+        public bool Binding { get; set; }
+        public int Commission { get; set; }
+    }
+
+    public class Root
+    {
+        public string ProviderLocator { get; set; }
+        public int ResStatus { get; set; }
+        public Price Price { get; set; }
+        public object Remarks { get; set; }
+        public string InvoiceSociety { get; set; }
+        public object Propertyreservationnumber { get; set; }
+    }
+    
+}

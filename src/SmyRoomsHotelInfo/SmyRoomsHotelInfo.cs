@@ -8,6 +8,16 @@ namespace SmyRoomsHotelInfo
         public string Name { get; set; }
     }
 
+    public class Hotel
+    {
+        public string Code { get; set; }
+        public string Name { get; set; }
+        public GeographicDestination GeographicDestination { get; set; }
+        public PropertyCategory PropertyCategory { get; set; }
+        public List<Image> Images { get; set; }
+        public List<Service> Services { get; set; }
+    }
+
     public class Image
     {
         public string Url { get; set; }

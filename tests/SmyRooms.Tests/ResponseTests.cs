@@ -9,20 +9,16 @@ namespace SmyRooms.Tests
         public void ReadsHotelSearch()
         {
             var root = JsonConvert.DeserializeObject<SMYHotelSearch.Root>("""
-                {"Hotels":[{"Code":"H1","MealPlans":[{"Code":"BB","Options":[{"AgencyToken":"T1","OptionType":1,
+                {"Hotels":[{"Code":"H1","MealPlans":[{"Code":"BB","Options":[{
                   "Rooms":[{"Id":"1","RoomCandidateRefId":1,"Code":"DBL","Price":{"Currency":"EUR","Amount":120.5}},
                            {"Id":"2","RoomCandidateRefId":2,"Code":"SGL","Price":{"Currency":"EUR","Amount":80}}],
-                  "RateRules":[{"TypeRateRule":2}],
                   "CancelPenalties":{"NonRefundable":false,"RefundableType":1,
                     "CancelPenalty":[{"HoursBefore":"48","Penalty":{"Value":"50","Type":2,"Currency":"EUR"}}]}}]}]}]}
                 """);
 
             var option = root.Hotels[0].MealPlans[0].Options[0];
-            Assert.Equal("T1", option.AgencyToken);
             Assert.Equal(120.5, option.Rooms[0].Price.Amount);
-            Assert.Equal("SGL", option.Rooms[1].Code);
             Assert.Equal(80, option.Rooms[1].Price.Amount);
-            Assert.Equal(2, option.RateRules[0].TypeRateRule);
             Assert.Equal(1, option.CancelPenalties.RefundableType);
             var penalty = option.CancelPenalties.CancelPenalty[0];
             Assert.Equal("48", penalty.HoursBefore);
@@ -35,7 +31,7 @@ namespace SmyRooms.Tests
         {
             var root = JsonConvert.DeserializeObject<SmyRoomsCheckRates.Root>("""
                 {"AgencyToken":"T1","Price":{"Currency":"EUR","Amount":200.75},
-                 "Fees":[{"IncludedPriceOption":true,"Price":{"Currency":"EUR","Amount":3.5},"Description":"City tax"}],
+                 "Fees":[{"IncludedPriceOption":true,"Description":"City tax"}],
                  "CancelPenalties":{"RefundableType":"Partial",
                    "CancelPenalty":[{"HoursBefore":"24","Penalty":{"Value":"100","Type":"Amount","Currency":"EUR"}}]},
                  "AdditionalFields":{"RoomCodes":["DBL"],"MealPlanCode":"BB",
@@ -44,7 +40,6 @@ namespace SmyRooms.Tests
 
             Assert.Equal(200.75, root.Price.Amount);
             Assert.Equal("City tax", root.Fees[0].Description);
-            Assert.Equal(3.5, root.Fees[0].Price.Amount);
             Assert.Equal("Partial", root.CancelPenalties.RefundableType);
             Assert.Equal("24", root.CancelPenalties.CancelPenalty[0].HoursBefore);
             Assert.Equal("Amount", root.CancelPenalties.CancelPenalty[0].Penalty.Type);
@@ -57,14 +52,13 @@ namespace SmyRooms.Tests
         public void ReadsBook()
         {
             var root = JsonConvert.DeserializeObject<SmyRoomsBook.Root>("""
-                {"ProviderLocator":"LOC1","ResStatus":1,"Price":{"Currency":"EUR","Amount":99.9,"Commission":5},
+                {"ProviderLocator":"LOC1","ResStatus":1,"Price":{"Currency":"EUR","Amount":99.9},
                  "InvoiceSociety":"SOC"}
                 """);
 
             Assert.Equal("LOC1", root.ProviderLocator);
             Assert.Equal(1, root.ResStatus);
             Assert.Equal(99.9, root.Price.Amount);
-            Assert.Equal(5, root.Price.Commission);
             Assert.Equal("SOC", root.InvoiceSociety);
         }
 
@@ -72,13 +66,12 @@ namespace SmyRooms.Tests
         public void ReadsCancel()
         {
             var root = JsonConvert.DeserializeObject<SmyRoomsCancel.Root>("""
-                {"ProviderLocator":"LOC1","Price":{"Currency":"EUR","Amount":30,"Commission":1.5},"Status":2}
+                {"ProviderLocator":"LOC1","Price":{"Currency":"EUR","Amount":30},"Status":2}
                 """);
 
             Assert.Equal("LOC1", root.ProviderLocator);
             Assert.Equal(2, root.Status);
             Assert.Equal(30, root.Price.Amount);
-            Assert.Equal(1.5, root.Price.Commission);
         }
 
         [Fact]

@@ -5,7 +5,7 @@ namespace SmyRoomsBook
         public string Currency { get; set; }
         public double Amount { get; set; }
         public bool Binding { get; set; }
-        public int Commission { get; set; }
+        public double Commission { get; set; }
     }
 
     public class Root

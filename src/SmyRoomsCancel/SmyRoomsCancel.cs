@@ -3,7 +3,7 @@ namespace SmyRoomsCancel
     public class Price
     {
         public string Currency { get; set; }
-        public int Amount { get; set; }
+        public double Amount { get; set; }
         public bool Binding { get; set; }
         public double Commission { get; set; }
     }

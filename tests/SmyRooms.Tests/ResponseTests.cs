@@ -52,13 +52,14 @@ namespace SmyRooms.Tests
         public void ReadsBook()
         {
             var root = JsonConvert.DeserializeObject<SmyRoomsBook.Root>("""
-                {"ProviderLocator":"LOC1","ResStatus":1,"Price":{"Currency":"EUR","Amount":99.9},
+                {"ProviderLocator":"LOC1","ResStatus":1,"Price":{"Currency":"EUR","Amount":99.9,"Commission":3.5},
                  "InvoiceSociety":"SOC"}
                 """);
 
             Assert.Equal("LOC1", root.ProviderLocator);
             Assert.Equal(1, root.ResStatus);
             Assert.Equal(99.9, root.Price.Amount);
+            Assert.Equal(3.5, root.Price.Commission);
             Assert.Equal("SOC", root.InvoiceSociety);
         }
 
@@ -66,12 +67,12 @@ namespace SmyRooms.Tests
         public void ReadsCancel()
         {
             var root = JsonConvert.DeserializeObject<SmyRoomsCancel.Root>("""
-                {"ProviderLocator":"LOC1","Price":{"Currency":"EUR","Amount":30},"Status":2}
+                {"ProviderLocator":"LOC1","Price":{"Currency":"EUR","Amount":12.5},"Status":2}
                 """);
 
             Assert.Equal("LOC1", root.ProviderLocator);
             Assert.Equal(2, root.Status);
-            Assert.Equal(30, root.Price.Amount);
+            Assert.Equal(12.5, root.Price.Amount);
         }
 
         [Fact]

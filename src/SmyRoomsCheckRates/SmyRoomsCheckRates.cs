@@ -34,7 +34,7 @@ namespace SmyRoomsCheckRates
         public string Description { get; set; }
     }
 
-    public class Paxis
+    public class Pax
     {
         public string Age { get; set; }
         public string Id { get; set; }
@@ -60,7 +60,7 @@ namespace SmyRoomsCheckRates
     public class RoomCandidate
     {
         public string Id { get; set; }
-        public List<Paxis> Paxes { get; set; }
+        public List<Pax> Paxes { get; set; }
     }
 
     public class Root
